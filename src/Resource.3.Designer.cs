@@ -1320,6 +1320,20 @@ namespace AppAndroidChurch {
             public const int withText = 2131361859;
             
             public const int wrap_content = 2131361845;
+            
+            public const int btnLogin = 2131362444;
+            
+            public const int txtMensaje = 2131362445;
+            
+            public const int BtnRegistro = 2131362446;
+            
+            public const int stopButton = 2131362447;
+            
+            public const int forwardButton = 2131362448;
+            
+            public const int gridView = 2131362449;
+            
+            public const int spnManager = 2131362450;
         }
     }
 }

@@ -525,6 +525,30 @@ namespace AppAndroidChurch {
             // aapt resource value: 0x7f040091
             public const int WelcomeLayout = 2130968721;
             
+            // aapt resource value: 0x7f040092
+            public const int StartLayout = 2130968722;
+            
+            // aapt resource value: 0x7f040093
+            public const int LayoutMessage = 2130968723;
+            
+            // aapt resource value: 0x7f040094
+            public const int LoadingDialog = 2130968724;
+            
+            // aapt resource value: 0x7f040095
+            public const int SpinnerItem = 2130968725;
+            
+            // aapt resource value: 0x7f040096
+            public const int ImagesView = 2130968726;
+            
+            // aapt resource value: 0x7f040097
+            public const int fragment_gallery = 2130968727;
+            
+            // aapt resource value: 0x7f040098
+            public const int SettingsFragment = 2130968728;
+            
+            // aapt resource value: 0x7f040099
+            public const int WelcomeFragment = 2130968729;
+            
             static Layout() {
                 global::Android.Runtime.ResourceIdManager.UpdateIdValues();
             }

@@ -701,6 +701,50 @@ namespace AppAndroidChurch {
             private Color() {
             }
         }
+
+        public class Animation {
+            public const int slideinup = 2130771968;
+
+            public const int slideoutup = 2130771969;
+
+            public const int slide_in_0 = 2130771970;
+
+            public const int slide_out_0 = 2130771971;
+
+            static Animation() {
+                global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+            }
+            
+            private Animation() {
+            }
+        }
+
+        public class Drawable {
+            public const int Forward = 2130837504;
+
+            public const int menu_spinner = 2130837505;
+
+            public const int Pause = 2130837506;
+
+            public const int Play = 2130837507;
+
+            public const int Stop = 2130837508;
+
+            static Drawable() {
+                global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+            }
+            
+            private Drawable() {
+            }
+        }
+
+        public partial class Style {
+            public const int CustomDialog = 2131623936;
+
+            public const int D3SThemes = 2131623937;
+
+            public const int D3Theme = 2131623938;
+        }
     }
 }
 #pragma warning restore 1591

@@ -9,7 +9,6 @@ using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using AppAndroidChurch.AsyncTask;
 using AppAndroidChurch.Models;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
