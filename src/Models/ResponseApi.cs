@@ -22,7 +22,7 @@ namespace AppAndroidChurch.Models
 
         public void SetData(string rMessage, ResponseCode rCode, object rObjData = null)
         {
-            Message = !string.IsNullOrEmpty(Message) ? " - " : "";
+            Message += !string.IsNullOrEmpty(Message) ? " - " : "";
             Message += rMessage;
             Code = rCode;
             // isDone is true only for ResponseCode.Done.
