@@ -122,8 +122,17 @@ namespace AppAndroidChurch.Activities
                 spnCountry.SetPopupBackgroundDrawable(GetDrawable(Resource.Drawable.menu_spinner));
                 spnCountry.SetSelection(id);
             
-            // Called with -1 when no country matched the region. The list built below is never
-            // bound to spnManager, and the user is always sent with ManagerId 0.
+            // The managers follow the selected country; the spinner reports its first selection
+            // once it is laid out.
+            spnManager = FindViewById<Spinner>(Resource.Id.spnManager);
+            spnCountry.ItemSelected += (sender, e) => LoadManagers(ListCountry[e.Position].Id);
+        }
+
+        /// <summary>
+        /// Fills spnManager with the managers of the country, none when the call fails.
+        /// </summary>
+        private void LoadManagers(int Country)
+        {
             ListManager = GetManager(Country);
             List<string> cms_Manager = new List<string>();
             if (ListManager != null)
@@ -134,6 +143,10 @@ namespace AppAndroidChurch.Activities
                 }
             }
 
+            var dataAdapterManager = new ArrayAdapter<String>(this, Android.Resource.Layout.SimpleSpinnerItem, cms_Manager);
+            dataAdapterManager.SetDropDownViewResource(Resource.Layout.SpinnerItem);
+            spnManager.Adapter = dataAdapterManager;
+            spnManager.SetPopupBackgroundDrawable(GetDrawable(Resource.Drawable.menu_spinner));
         }
 
         private void SelectBirthDate(object sender, EventArgs e)
@@ -273,9 +286,9 @@ namespace AppAndroidChurch.Activities
                 return false;
             }
 
-            // Ordinal equality is what matters; any nonzero comparison result counts as a
-            // mismatch.
-            if (txtPassword.Text.CompareTo(txtConfirmPassword.Text) != 0)
+            // Ordinal equality is what matters: a confirmation that differs only by a character
+            // that culture-sensitive comparison ignores is a mismatch.
+            if (!string.Equals(txtPassword.Text, txtConfirmPassword.Text, StringComparison.Ordinal))
             {
                 RunOnUiThread(() =>
                 {
@@ -320,7 +333,8 @@ namespace AppAndroidChurch.Activities
                 // Indexes ListCountry by spinner position; this lines up because the adapter was
                 // built from ListCountry in the same order.
                 user.CountryId = ListCountry[spnCountry.SelectedItemPosition].Id;
-                user.ManagerId = 0;
+                // The selected manager; 0 when the country has none.
+                user.ManagerId = spnManager.SelectedItemPosition >= 0 ? ListManager[spnManager.SelectedItemPosition].Id : 0;
                 user.BirthDate = BirthDate;
                 user.Password = txtPassword.Text;
                 // New accounts are sent with Status false.
@@ -357,7 +371,7 @@ namespace AppAndroidChurch.Activities
                             user.LastLogin = DateTime.Now;
 
                             dataAccess.InsertElement(user);
-                            var request = JsonConvert.SerializeObject(dataAccess).Trim();
+                            var request = JsonConvert.SerializeObject(user).Trim();
                             CallApi = ApiConnect.CallApiChurch("api/church/SetDeviceUser", "POST", ref Response, request, ref ContentType);
                             model = JsonConvert.DeserializeObject<ResponseApi>(Response);
                         }
