@@ -27,10 +27,10 @@ namespace ChurchApi
 
             ChurchData data = JsonConvert.DeserializeObject<ChurchData>(File.ReadAllText(Path.Combine(DataFolder, "seed.json")));
 
-            Post(app, "GetAccount", body => data.GetAccount(Parse<Account>(body)));
-            Post(app, "SetAccount", body => data.SetAccount(Parse<Account>(body)));
-            Post(app, "SetDeviceUser", body => data.SetDeviceUser(Parse<Account>(body)));
-            Post(app, "GetDeviceUser", body => data.GetDeviceUser(Parse<Account>(body)));
+            Post(app, "GetAccount", body => data.GetAccount(Parse<User>(body)));
+            Post(app, "SetAccount", body => data.SetAccount(Parse<User>(body)));
+            Post(app, "SetDeviceUser", body => data.SetDeviceUser(Parse<User>(body)));
+            Post(app, "GetDeviceUser", body => data.GetDeviceUser(Parse<User>(body)));
             Post(app, "GetManager", body => data.GetManager(Parse<Request>(body).Id));
             Post(app, "GetImages", body => data.GetImages());
             app.MapGet("/api/church/GetCountry", () => Answer("GetCountry", data.GetCountry));
@@ -69,56 +69,22 @@ namespace ChurchApi
         }
     }
 
-    /// <summary>An account as the app's User sends it, with the server's own active flag.</summary>
-    public class Account
+    /// <summary>A manager of the church in a country.</summary>
+    class Manager : Catalog
     {
-        public string UserCode { get; set; }
-        public string Name { get; set; }
-        public string LastName { get; set; }
-        public string Mail { get; set; }
-        public string Phone { get; set; }
         public int CountryId { get; set; }
-        public int ManagerId { get; set; }
-        public string Password { get; set; }
-        public DateTime BirthDate { get; set; }
-        public bool Status { get; set; }
-        public string DeviceId { get; set; }
-        public bool Active { get; set; }
-    }
-
-    public class Catalog
-    {
-        public int Id { get; set; }
-        public string Description { get; set; }
-        public int CountryId { get; set; }
-    }
-
-    public class Request
-    {
-        public int Id { get; set; }
-    }
-
-    public class ImageRecord
-    {
-        public int Img_Id { get; set; }
-        public string Img_UrlImage { get; set; }
-        public int Img_Order { get; set; }
-        public string Img_Type { get; set; }
-        public string Img_GroupType { get; set; }
-        public DateTime Img_StartDate { get; set; }
-        public DateTime? Img_EndDate { get; set; }
-        public bool Img_Status { get; set; }
     }
 
     /// <summary>The server's data, seeded from data/seed.json and changed in memory.</summary>
-    public class ChurchData
+    class ChurchData
     {
         readonly object gate = new object();
 
         public List<Catalog> Countries { get; set; }
-        public List<Catalog> Managers { get; set; }
-        public List<Account> Accounts { get; set; }
-        public List<ImageRecord> Images { get; set; }
+        public List<Manager> Managers { get; set; }
+        /// <summary>The accounts; IsActive is the account's state, which the server keeps.</summary>
+        public List<User> Accounts { get; set; }
+        public List<Image> Images { get; set; }
 
         static ResponseApi Done(string message, object data)
         {
@@ -134,31 +100,30 @@ namespace ChurchApi
             return response;
         }
 
-        static Response Answer(int id, string message, Account account) =>
+        static Response Answer(int id, string message, User account) =>
             new Response { Id = id, Message = message, UserCode = int.Parse(account.UserCode) };
 
-        Account Find(string userCode) => Accounts.FirstOrDefault(a => a.UserCode == userCode);
+        User Find(string userCode) => Accounts.FirstOrDefault(a => a.UserCode == userCode);
 
-        /// <summary>The stored user, without its password and the server's flag.</summary>
-        static JObject Public(Account account)
+        /// <summary>The stored user, without its password.</summary>
+        static JObject Public(User account)
         {
             JObject user = JObject.FromObject(account);
-            user.Remove(nameof(Account.Password));
-            user.Remove(nameof(Account.Active));
+            user.Remove(nameof(User.Password));
             return user;
         }
 
-        public ResponseApi GetAccount(Account user)
+        public ResponseApi GetAccount(User user)
         {
             lock (gate)
             {
-                Account account = Accounts.FirstOrDefault(a => string.Equals(a.Mail, user.Mail?.Trim(), StringComparison.OrdinalIgnoreCase)
+                User account = Accounts.FirstOrDefault(a => string.Equals(a.Mail, user.Mail?.Trim(), StringComparison.OrdinalIgnoreCase)
                     && a.Password == user.Password);
                 return account == null ? Refused("Usuario o contraseña incorrectos") : Done("Usuario encontrado", Public(account));
             }
         }
 
-        public ResponseApi SetAccount(Account user)
+        public ResponseApi SetAccount(User user)
         {
             lock (gate)
             {
@@ -166,17 +131,17 @@ namespace ChurchApi
                     return Done("Correo ya registrado", new Response { Id = 409, Message = "Correo ya registrado" });
                 user.UserCode = (Accounts.Max(a => int.Parse(a.UserCode)) + 1).ToString();
                 user.DeviceId = null;
-                user.Active = true;
+                user.IsActive = true;
                 Accounts.Add(user);
                 return Done("Cuenta registrada", Answer(200, "Cuenta registrada", user));
             }
         }
 
-        public ResponseApi SetDeviceUser(Account user)
+        public ResponseApi SetDeviceUser(User user)
         {
             lock (gate)
             {
-                Account account = Find(user.UserCode);
+                User account = Find(user.UserCode);
                 if (account == null)
                     return Refused("Usuario no encontrado");
                 account.DeviceId = user.DeviceId;
@@ -185,14 +150,14 @@ namespace ChurchApi
         }
 
         /// <summary>200 while the device is the account's registered one; -1 once another one registered; -2 for an inactive account.</summary>
-        public ResponseApi GetDeviceUser(Account user)
+        public ResponseApi GetDeviceUser(User user)
         {
             lock (gate)
             {
-                Account account = Find(user.UserCode);
+                User account = Find(user.UserCode);
                 if (account == null)
                     return Refused("Usuario no encontrado");
-                if (!account.Active)
+                if (!account.IsActive)
                     return Done("Usuario inactivo", Answer(-2, "Usuario inactivo", account));
                 if (account.DeviceId != user.DeviceId)
                     return Done("Sesión iniciada en otro dispositivo", Answer(-1, "Sesión iniciada en otro dispositivo", account));
@@ -201,10 +166,10 @@ namespace ChurchApi
         }
 
         public ResponseApi GetCountry() =>
-            Done("Países", Countries.Select(c => new { c.Id, c.Description }).ToList());
+            Done("Países", Countries);
 
         public ResponseApi GetManager(int countryId) =>
-            Done("Encargados", Managers.Where(m => m.CountryId == countryId).Select(m => new { m.Id, m.Description }).ToList());
+            Done("Encargados", Managers.Where(m => m.CountryId == countryId).Select(m => new Catalog { Id = m.Id, Description = m.Description }).ToList());
 
         public ResponseApi GetImages() => Done("Imágenes", Images);
     }
