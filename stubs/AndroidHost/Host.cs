@@ -73,8 +73,12 @@ namespace AndroidHost
             return Screen();
         }
 
-        static T Find<T>(string idName) where T : View =>
-            Phone.Top?.FindViewById<T>(AppResources.Id(idName)) ?? throw new ArgumentException("no view " + idName + " on the screen");
+        static T Find<T>(string idName) where T : View
+        {
+            if (typeof(AppAndroidChurch.Resource.Id).GetField(idName) == null)
+                throw new ArgumentException("no id " + idName);
+            return Phone.Top?.FindViewById<T>(AppResources.Id(idName)) ?? throw new ArgumentException("no view " + idName + " on the screen");
+        }
 
         static void Tap(string idName, int item)
         {

@@ -22,7 +22,7 @@ namespace AndroidHost
                     {
                         Console.WriteLine(Host.Run(line));
                     }
-                    catch (ArgumentException e)
+                    catch (Exception e) when (e is ArgumentException || e is FormatException || e is InvalidCastException)
                     {
                         Console.WriteLine("error: " + e.Message);
                     }
