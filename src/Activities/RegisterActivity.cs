@@ -52,8 +52,8 @@ namespace AppAndroidChurch.Activities
         #endregion
 
         /// <summary>
-        /// Both catalogs are fetched synchronously on the UI thread here, so the screen waits for
-        /// two web calls before it can show.
+        /// Both catalogs are fetched synchronously on the UI thread: the countries here, before the
+        /// screen can show, and the managers each time the country selection is reported.
         /// </summary>
         protected override void OnCreate(Bundle savedInstanceState)
         {
