@@ -19,7 +19,7 @@ using SQLite;
 using Xunit;
 
 // The app keeps its state in statics and the phone is one per process: one test at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
+[assembly: CollectionBehavior(CollectionBehavior.CollectionPerAssembly, DisableTestParallelization = true)]
 
 namespace AppAndroidChurch.Tests
 {
