@@ -5,6 +5,7 @@ using System.Globalization;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using Android.App;
@@ -75,9 +76,8 @@ namespace AndroidHost
 
         static T Find<T>(string idName) where T : View
         {
-            if (typeof(AppAndroidChurch.Resource.Id).GetField(idName) == null)
-                throw new ArgumentException("no id " + idName);
-            return Phone.Top?.FindViewById<T>(AppResources.Id(idName)) ?? throw new ArgumentException("no view " + idName + " on the screen");
+            FieldInfo id = typeof(AppAndroidChurch.Resource.Id).GetField(idName) ?? throw new ArgumentException("no id " + idName);
+            return Phone.Top?.FindViewById<T>((int)id.GetRawConstantValue()) ?? throw new ArgumentException("no view " + idName + " on the screen");
         }
 
         static void Tap(string idName, int item)

@@ -100,10 +100,14 @@ namespace ChurchApi
             return response;
         }
 
-        static Response Answer(int id, string message, User account) =>
-            new Response { Id = id, Message = message, UserCode = int.Parse(account.UserCode) };
+        /// <summary>A done answer that carries a Response about that account.</summary>
+        static ResponseApi Done(int id, string message, User account) =>
+            Done(message, new Response { Id = id, Message = message, UserCode = int.Parse(account.UserCode) });
 
         User Find(string userCode) => Accounts.FirstOrDefault(a => a.UserCode == userCode);
+
+        User FindByMail(string mail) =>
+            Accounts.FirstOrDefault(a => string.Equals(a.Mail, mail?.Trim(), StringComparison.OrdinalIgnoreCase));
 
         /// <summary>The stored user, without its password.</summary>
         static JObject Public(User account)
@@ -117,9 +121,8 @@ namespace ChurchApi
         {
             lock (gate)
             {
-                User account = Accounts.FirstOrDefault(a => string.Equals(a.Mail, user.Mail?.Trim(), StringComparison.OrdinalIgnoreCase)
-                    && a.Password == user.Password);
-                return account == null ? Refused("Usuario o contraseña incorrectos") : Done("Usuario encontrado", Public(account));
+                User account = FindByMail(user.Mail);
+                return account == null || account.Password != user.Password ? Refused("Usuario o contraseña incorrectos") : Done("Usuario encontrado", Public(account));
             }
         }
 
@@ -127,13 +130,13 @@ namespace ChurchApi
         {
             lock (gate)
             {
-                if (Accounts.Any(a => string.Equals(a.Mail, user.Mail?.Trim(), StringComparison.OrdinalIgnoreCase)))
+                if (FindByMail(user.Mail) != null)
                     return Done("Correo ya registrado", new Response { Id = 409, Message = "Correo ya registrado" });
                 user.UserCode = (Accounts.Max(a => int.Parse(a.UserCode)) + 1).ToString();
                 user.DeviceId = null;
                 user.IsActive = true;
                 Accounts.Add(user);
-                return Done("Cuenta registrada", Answer(200, "Cuenta registrada", user));
+                return Done(200, "Cuenta registrada", user);
             }
         }
 
@@ -145,7 +148,7 @@ namespace ChurchApi
                 if (account == null)
                     return Refused("Usuario no encontrado");
                 account.DeviceId = user.DeviceId;
-                return Done("Dispositivo registrado", Answer(200, "Dispositivo registrado", account));
+                return Done(200, "Dispositivo registrado", account);
             }
         }
 
@@ -158,10 +161,10 @@ namespace ChurchApi
                 if (account == null)
                     return Refused("Usuario no encontrado");
                 if (!account.IsActive)
-                    return Done("Usuario inactivo", Answer(-2, "Usuario inactivo", account));
+                    return Done(-2, "Usuario inactivo", account);
                 if (account.DeviceId != user.DeviceId)
-                    return Done("Sesión iniciada en otro dispositivo", Answer(-1, "Sesión iniciada en otro dispositivo", account));
-                return Done("Sesión activa", Answer(200, "Sesión activa", account));
+                    return Done(-1, "Sesión iniciada en otro dispositivo", account);
+                return Done(200, "Sesión activa", account);
             }
         }
 

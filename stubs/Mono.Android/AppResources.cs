@@ -26,18 +26,23 @@ namespace Android.Runtime
     {
         static string Folder => Path.Combine(AppContext.BaseDirectory, "Resources");
 
-        static Type Class(string name) =>
-            Phone.App.GetTypes().Single(t => t.Name == "Resource" && !t.IsNested).GetNestedType(name);
+        static Type resource;
+
+        static Type Class(string name)
+        {
+            if (resource?.Assembly != Phone.App)
+                resource = Phone.App.GetTypes().Single(t => t.Name == "Resource" && !t.IsNested);
+            return resource.GetNestedType(name);
+        }
+
+        static FieldInfo Field(string kind, int id) =>
+            Class(kind)?.GetFields().FirstOrDefault(f => f.IsLiteral && f.GetRawConstantValue() is int value && value == id);
 
         static Exception NotFound(string what) =>
             new InvalidOperationException("Resources.NotFoundException: " + what);
 
-        internal static string Name(string kind, int id)
-        {
-            FieldInfo field = Class(kind)?.GetFields()
-                .FirstOrDefault(f => f.IsLiteral && f.GetRawConstantValue() is int value && value == id);
-            return field?.Name ?? throw NotFound(kind + " ID #0x" + id.ToString("x"));
-        }
+        internal static string Name(string kind, int id) =>
+            Field(kind, id)?.Name ?? throw NotFound(kind + " ID #0x" + id.ToString("x"));
 
         static string File(string folder, string name, params string[] extensions)
         {
@@ -80,7 +85,6 @@ namespace Android.Runtime
             return field != null ? (int)field.GetRawConstantValue() : throw NotFound("id/" + name);
         }
 
-        internal static string IdName(int id) =>
-            Class("Id").GetFields().FirstOrDefault(f => f.IsLiteral && (int)f.GetRawConstantValue() == id)?.Name;
+        internal static string IdName(int id) => Field("Id", id)?.Name;
     }
 }
