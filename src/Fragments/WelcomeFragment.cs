@@ -121,6 +121,9 @@ namespace AppAndroidChurch.Fragments
 
 		private WelcomeFragment welcomeFragment;
 
+		// Set when the stream could not be prepared; OnPostExecute then starts nothing.
+		private bool prepareFailed;
+
 		private const string Mp3 = "http://radio.example:8000/radio";
 		public MP3Play(WelcomeFragment welcomeFragment)
 		{
@@ -154,6 +157,13 @@ namespace AppAndroidChurch.Fragments
 				int millisecod = 500;
 				System.Threading.Thread.Sleep(millisecod);
 			}
+			catch (Java.IO.IOException)
+			{
+				// No stream, e.g. no network or the server is down: back to idle, so the next tap
+				// tries again.
+				welcomeFragment.mediaPlayer.Reset();
+				prepareFailed = true;
+			}
 			catch (Java.Lang.Exception e)
 			{
 			}
@@ -165,9 +175,10 @@ namespace AppAndroidChurch.Fragments
 		{
 			base.OnPostExecute(result);
 
-			int millisecod = 500;
-			System.Threading.Thread.Sleep(millisecod);
-
+			if (prepareFailed)
+			{
+				return;
+			}
 
 			// Starts the player if it is not playing and pauses it otherwise. IsPlay and the
 			// button icon follow the new state.

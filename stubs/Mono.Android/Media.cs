@@ -90,6 +90,15 @@ namespace Android.Media
             state = target;
         }
 
+        public void Reset()
+        {
+            lock (gate)
+            {
+                state = State.Idle;
+                source = null;
+            }
+        }
+
         public void SetOnBufferingUpdateListener(IOnBufferingUpdateListener listener) => bufferingListener = listener;
 
         public void SetOnCompletionListener(IOnCompletionListener listener) => completionListener = listener;

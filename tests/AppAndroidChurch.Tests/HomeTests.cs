@@ -22,6 +22,11 @@ namespace AppAndroidChurch.Tests
         {
             Assert.Equal("Play", Shown(Run("screen"), "playPauseButton"));
 
+            // With the stream out of reach nothing starts, and the next tap tries again.
+            AndroidHost.Host.UseProxy("http://127.0.0.1:9");
+            Assert.Equal("Play", Shown(Run("tap playPauseButton"), "playPauseButton"));
+            AndroidHost.Host.UseProxy(Proxy);
+
             Assert.Equal("Pause", Shown(Run("tap playPauseButton"), "playPauseButton"));
             Assert.True(Global.Default.IsPlay);
             Assert.True(Global.Default.mediaPlayer.IsPlaying);
