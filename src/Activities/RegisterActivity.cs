@@ -223,7 +223,7 @@ namespace AppAndroidChurch.Activities
             }
 
             var RegexMail = txtMail.Text;
-            var exp = new Regex(@"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,3})+)$");
+            var exp = new Regex(@"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,})+)$");
             var mMatch = exp.Match(RegexMail);
 
             if (!mMatch.Success)

@@ -7,7 +7,8 @@ namespace AppAndroidChurch.Tests
 {
     public class RegisterTests : AppTest
     {
-        const string NewMail = "ana.perez@example.com";
+        // A domain ending of more than three letters.
+        const string NewMail = "ana.perez@iglesia.church";
 
         static string OpenForm()
         {
