@@ -32,7 +32,8 @@ namespace AppAndroidChurch.Fragments
             string parameters = "";
             string Mensaje = "";
             string ResultJsonApi = "";
-            var ObjResult = ApiConnect.CallApiChurch("api/church/GetImages", "POST", ref ResultJsonApi, parameters, ref Mensaje, null);
+            // The request runs on a pool thread; the rest goes on on the UI thread.
+            var ObjResult = await Task.Run(() => ApiConnect.CallApiChurch("api/church/GetImages", "POST", ref ResultJsonApi, parameters, ref Mensaje, null));
             var Result = JsonConvert.DeserializeObject<ResponseApi>(ResultJsonApi);
             if (Result != null)
             {
