@@ -136,7 +136,16 @@ namespace AppAndroidChurch
         private async void BtnLogin_Click(object sender, EventArgs e)
         {
             dialog.Show();
-            await Task.Run(() => AuthetincateAsync());
+            try
+            {
+                await Task.Run(() => AuthetincateAsync());
+            }
+            catch (JsonException)
+            {
+                // A reply that is not JSON, e.g. from a captive portal, fails like a refused sign-in.
+                showCrdMessage(3);
+                dialog.Dismiss();
+            }
         }
 
 

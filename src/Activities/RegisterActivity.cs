@@ -171,7 +171,16 @@ namespace AppAndroidChurch.Activities
             // The loading dialog is not cancelable, so it also blocks repeated taps until
             // RegisterAsync hides it.
             dialog.Show();
-            await Task.Run(() => RegisterAsync());
+            try
+            {
+                await Task.Run(() => RegisterAsync());
+            }
+            catch (JsonException)
+            {
+                // A reply that is not JSON, e.g. from a captive portal, fails like a refused account.
+                General.ShowMessage(alertdialog, "Error", "Error al registrar información", "#ffffff");
+                dialog.Dismiss();
+            }
         }
 
         /// <summary>
@@ -421,7 +430,15 @@ namespace AppAndroidChurch.Activities
             // Argument order differs from the other calls: the response lands in json, which is
             // what gets parsed.
             var result = ApiConnect.CallApiChurch("api/church/GetCountry", "GET", ref json, ContentType, ref Response);
-            var model = JsonConvert.DeserializeObject<ResponseApi>(json);
+            ResponseApi model = null;
+            try
+            {
+                model = JsonConvert.DeserializeObject<ResponseApi>(json);
+            }
+            catch (JsonException)
+            {
+                // A reply that is not JSON, e.g. from a captive portal, is a failed call.
+            }
 
             if (model != null && model.isDone)
             {
@@ -446,7 +463,15 @@ namespace AppAndroidChurch.Activities
             var ContentType = "";
             var CallApi = ApiConnect.CallApiChurch("api/church/GetManager", "POST", ref Response, Request, ref ContentType);
 
-            var model = JsonConvert.DeserializeObject<ResponseApi>(Response);
+            ResponseApi model = null;
+            try
+            {
+                model = JsonConvert.DeserializeObject<ResponseApi>(Response);
+            }
+            catch (JsonException)
+            {
+                // A reply that is not JSON, e.g. from a captive portal, is a failed call.
+            }
             if (model != null && model.isDone)
             {
                 Newtonsoft.Json.Linq.JArray jsonObjectApi = Newtonsoft.Json.Linq.JArray.Parse(model.objectReturn.ToString());

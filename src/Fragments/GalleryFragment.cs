@@ -99,7 +99,15 @@ namespace AppAndroidChurch.Fragments
             base.OnActivityCreated(savedInstanceState);
             // gridView is assigned in OnCreateView, which runs before this method in the fragment
             // lifecycle.
-            await LoadData();
+            try
+            {
+                await LoadData();
+            }
+            catch (JsonException)
+            {
+                // A reply that is not JSON, e.g. from a captive portal, leaves the placeholders, as
+                // a failed call does.
+            }
         }
 
         private async Task LoadData()

@@ -13,6 +13,7 @@ using AndroidHost;
 using AppAndroidChurch.Models;
 using AppAndroidChurch.Utils;
 using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Http;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using SQLite;
@@ -69,6 +70,16 @@ namespace AppAndroidChurch.Tests
             typeof(General).GetField("DirectoryDB", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             foreach (PropertyInfo state in typeof(Global).GetProperties())
                 state.SetValue(Global.Default, state.PropertyType.IsValueType ? Activator.CreateInstance(state.PropertyType) : null);
+        }
+
+        /// <summary>Puts a captive portal in the server's place: every request gets 200 and an HTML page.</summary>
+        protected static WebApplication Portal()
+        {
+            var portal = WebApplication.Create(new[] { "--urls", "http://127.0.0.1:0" });
+            portal.Run(context => context.Response.WriteAsync("<html>Inicie sesión en la red</html>"));
+            portal.StartAsync().GetAwaiter().GetResult();
+            Host.UseProxy(portal.Urls.First());
+            return portal;
         }
 
         protected static string Run(params string[] commands)

@@ -43,6 +43,9 @@ namespace AppAndroidChurch.Tests
         {
             string[] expected = Enumerable.Range(1, 7).Select(i => "bitmap " + (40 + 2 * i) + "x" + (30 + i)).ToArray();
 
+            using (Portal())
+                Assert.Equal(Enumerable.Repeat("(empty)", 6), Gallery());
+            AndroidHost.Host.UseProxy(Proxy);
             Assert.Equal(expected, Gallery().OrderBy(item => item, StringComparer.Ordinal));
         }
 

@@ -69,6 +69,9 @@ namespace AppAndroidChurch.Tests
             Assert.Equal("La confirmación de contraseña no coincide", Refusal("type txtConfirmPassword Abc\u00ADdef1!"));
             Assert.StartsWith("Ingrese contraseña al menos un dígito", Refusal("type txtPassword abcdef1!", "type txtConfirmPassword abcdef1!"));
             Assert.Equal("Error al registrar información", Refusal("type txtMail " + ActiveMail, "type txtPassword Abcdef1!", "type txtConfirmPassword Abcdef1!"));
+            using (Portal())
+                Assert.Equal("Error al registrar información", Refusal("type txtMail " + NewMail));
+            Host.UseProxy(Proxy);
             Assert.Empty(LocalUsers());
 
             // The countries could not be fetched when the form opened.

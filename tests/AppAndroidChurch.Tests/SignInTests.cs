@@ -48,13 +48,17 @@ namespace AppAndroidChurch.Tests
             string empty = Run("tap btnLogin");
             string noPassword = Run("type txtMail " + ActiveMail, "tap btnLogin");
             string wrong = SignIn(ActiveMail, "Otra#2024");
+            string captive;
+            using (Portal())
+                captive = SignIn(ActiveMail, ActivePassword);
             string offline = Run("network off", "tap btnLogin");
 
             Assert.Equal("Debe ingresar correo", Shown(empty, "txtMensaje"));
             Assert.Equal("Debe ingresar contraseña", Shown(noPassword, "txtMensaje"));
             Assert.Equal("Usuario/Password incorrecto", Shown(wrong, "txtMensaje"));
+            Assert.Equal("Usuario/Password incorrecto", Shown(captive, "txtMensaje"));
             Assert.Equal("Habilite la conexión a internet", Shown(offline, "txtMensaje"));
-            Assert.All(new[] { empty, noPassword, wrong, offline }, screen => Assert.Null(Dialog(screen)));
+            Assert.All(new[] { empty, noPassword, wrong, captive, offline }, screen => Assert.Null(Dialog(screen)));
             Assert.Empty(LocalUsers());
         }
     }
