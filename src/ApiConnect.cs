@@ -32,7 +32,10 @@ namespace AppAndroidChurch
                     httpWebRequest.ContentType = "application/json";
                     httpWebRequest.Accept = "application/json";
                     var requestbody = Encoding.UTF8.GetBytes(requestBodyString);
-                    httpWebRequest.GetRequestStream().Write(requestbody, 0, requestbody.Length);
+                    using (var requestStream = httpWebRequest.GetRequestStream())
+                    {
+                        requestStream.Write(requestbody, 0, requestbody.Length);
+                    }
                 }
                 if (headers != null)
                 {
@@ -56,7 +59,8 @@ namespace AppAndroidChurch
                         }
                     }
                 }
-                catch (WebException x_ex)
+                // A failure with no response, e.g. a timeout, goes to the outer catch with its message.
+                catch (WebException x_ex) when (x_ex.Response != null)
                 {
                     if (x_ex.Response is HttpWebResponse)
                     {

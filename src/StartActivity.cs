@@ -325,7 +325,7 @@ namespace AppAndroidChurch
             }
             RunOnUiThread(() =>
             {
-                dialog.Hide();
+                dialog.Dismiss();
             });
         }
     }

@@ -169,7 +169,7 @@ namespace AppAndroidChurch.Activities
         private async void btnRegisterClick(Object sender, EventArgs e)
         {
             // The loading dialog is not cancelable, so it also blocks repeated taps until
-            // RegisterAsync hides it.
+            // RegisterAsync dismisses it.
             dialog.Show();
             try
             {
@@ -327,7 +327,7 @@ namespace AppAndroidChurch.Activities
         }
 
         /// <summary>
-        /// The dialog is hidden at the end on every path, including failed validation, so no branch
+        /// The dialog is dismissed at the end on every path, including failed validation, so no branch
         /// may return early without it.
         /// </summary>
         private async Task RegisterAsync()
@@ -416,7 +416,7 @@ namespace AppAndroidChurch.Activities
 
             RunOnUiThread(() =>
             {
-                dialog.Hide();
+                dialog.Dismiss();
             });
 
         }

@@ -72,7 +72,7 @@ namespace AppAndroidChurch.Models
             this.StackTrace += ex.StackTrace;
 
             setMethodName(methodName);
-            if (ex.Data == null)
+            if (ex.Data != null)
             {
                 objectReturn = ex.Data;
             };
