@@ -282,7 +282,7 @@ namespace AppAndroidChurch
                             access.DeleteOthersElement(newUser);
 
                             Intent intent = new Intent(this, typeof(Activities.HomeActivity));
-                            AppAndroidChurch.Models.Global.Default.CurrencyUser = newUser;
+                            AppAndroidChurch.Models.Global.Default.CurrentUser = newUser;
                             this.StartActivity(intent);
                             OverridePendingTransition(Resource.Animation.slideinup, Resource.Animation.slideoutup);
                             Finish();

@@ -52,7 +52,7 @@ namespace AppAndroidChurch.Activities
 
                 string JSonResponse = "";
                 string Message = "";
-                string requestBodyString = JsonConvert.SerializeObject(Global.Default.CurrencyUser).Trim();
+                string requestBodyString = JsonConvert.SerializeObject(Global.Default.CurrentUser).Trim();
                 ApiConnect.CallApiChurch("api/church/GetDeviceUser", "POST", ref JSonResponse, requestBodyString, ref Message, null);
                 ResponseApi responseApi = JsonConvert.DeserializeObject<ResponseApi>(JSonResponse);
                 if (responseApi == null || !responseApi.isDone)
@@ -63,8 +63,8 @@ namespace AppAndroidChurch.Activities
                 {
                     Global.Default.ActiveBackgroundProcess = false;
                     Global.Default.ShowError = response.Id;
-                    Global.Default.CurrencyUser.IsActive = false;
-                    new UserAccess().UpdateElement(Global.Default.CurrencyUser);
+                    Global.Default.CurrentUser.IsActive = false;
+                    new UserAccess().UpdateElement(Global.Default.CurrentUser);
                     StartActivity(typeof(StartActivity));
                     Finish();
                 }

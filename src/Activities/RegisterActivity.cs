@@ -385,7 +385,7 @@ namespace AppAndroidChurch.Activities
                             model = JsonConvert.DeserializeObject<ResponseApi>(Response);
                         }
 
-                        Models.Global.Default.CurrencyUser = user;
+                        Models.Global.Default.CurrentUser = user;
                         // Keeps this user as the only one stored locally.
                         dataAccess.DeleteOthersElement(user);
 

@@ -22,7 +22,7 @@ namespace AppAndroidChurch.Activities
             User user = await access.TableExists() ? access.ActiveUser() : null;
             if (user != null && user.PermanentSession)
             {
-                Global.Default.CurrencyUser = user;
+                Global.Default.CurrentUser = user;
                 StartActivity(typeof(HomeActivity));
             }
             else

@@ -10,7 +10,7 @@ namespace AppAndroidChurch.Models
     /// </summary>
     class Global
     {
-        public User CurrencyUser { get; set; }
+        public User CurrentUser { get; set; }
         public bool IsPlay { get; set; }
 
         public bool ActiveBackgroundProcess { get; set; }
