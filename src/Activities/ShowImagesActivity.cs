@@ -33,10 +33,10 @@ namespace AppAndroidChurch.Activities
             Bitmap newImage = null;
 
             // The index is checked only for being non-negative, so it must already lie within
-            // listUris when this opens.
-            if (Models.Global.Default.listUris != null && Models.Global.Default.SelectIndexImage >= 0 && Models.Global.Default.listUris[Models.Global.Default.SelectIndexImage] != null)
+            // listBitmap when this opens.
+            if (Models.Global.Default.listBitmap != null && Models.Global.Default.SelectIndexImage >= 0 && Models.Global.Default.listBitmap[Models.Global.Default.SelectIndexImage] != null)
             {
-                PictureShow.SetImageBitmap(Models.Global.Default.listUris[Models.Global.Default.SelectIndexImage]);
+                PictureShow.SetImageBitmap(Models.Global.Default.listBitmap[Models.Global.Default.SelectIndexImage]);
             }
         }
 

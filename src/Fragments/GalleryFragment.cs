@@ -75,7 +75,7 @@ namespace AppAndroidChurch.Fragments
                                             listBitmap.Add(imageBitmap);
                                         // The rest of the app sees this same list instance,
                                         // including any null placeholders still in it.
-                                        Global.Default.listUris = listBitmap;
+                                        Global.Default.listBitmap = listBitmap;
                                         cont++;
                                         Global.Default.thisActivity = this.Activity;
                                         // A new adapter is built after each finished download so

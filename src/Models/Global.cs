@@ -20,7 +20,7 @@ namespace AppAndroidChurch.Models
         public int ShowError { get; set; }
 
         public string VersionName { get; set; }
-        public List<Bitmap> listUris { get; set; }
+        public List<Bitmap> listBitmap { get; set; }
 
         public Activity thisActivity { get; set; }
 
