@@ -138,7 +138,7 @@ namespace AppAndroidChurch
             dialog.Show();
             try
             {
-                await Task.Run(() => AuthetincateAsync());
+                await Task.Run(() => AuthenticateAsync());
             }
             catch (JsonException)
             {
@@ -227,7 +227,7 @@ namespace AppAndroidChurch
         }
 
 
-        private async Task AuthetincateAsync()
+        private async Task AuthenticateAsync()
         {
             if (txtMail.Text.Trim() != string.Empty)
             {
