@@ -193,19 +193,19 @@ namespace AppAndroidChurch
             switch (MessageType)
             {
                 case D3S.Principles.MessageTypes.Information:
-                    (txtMessage.Text) = Message;
+                    txtMessage.Text = Message;
                     break;
 
                 case D3S.Principles.MessageTypes.Question:
-                    (txtMessage.Text) = Message;
+                    txtMessage.Text = Message;
                     break;
 
                 case D3S.Principles.MessageTypes.Success:
-                    (txtMessage.Text) = Message;
+                    txtMessage.Text = Message;
                     break;
 
                 case D3S.Principles.MessageTypes.Error:
-                    (txtMessage.Text) = Message;
+                    txtMessage.Text = Message;
                     break;
                 default:
                     break;
@@ -214,7 +214,7 @@ namespace AppAndroidChurch
 
         public bool IsConnect()
         {
-            ConnectivityManager cm = (ConnectivityManager)Android.App.Application.Context.GetSystemService("connectivity");
+            ConnectivityManager cm = (ConnectivityManager)Android.App.Application.Context.GetSystemService(Context.ConnectivityService);
             NetworkInfo activeNetInfo = cm.ActiveNetworkInfo;
             if (activeNetInfo != null && activeNetInfo.IsConnected)
             {
@@ -234,7 +234,7 @@ namespace AppAndroidChurch
                 if (txtPassword.Text.Trim() != string.Empty)
                 {
                     User autUser = new User();
-                    autUser.Mail = txtMail.Text; ;
+                    autUser.Mail = txtMail.Text;
                     autUser.Password = txtPassword.Text;
 
                     string requestBodyString = JsonConvert.SerializeObject(autUser).Trim();
