@@ -28,7 +28,7 @@ namespace MelveRia.Libs.utilities.Access
         {
             try
             {
-                connection = new SQLiteConnection(System.IO.Path.Combine(AppAndroidChurch.Utils.General.directoryDB, "AppChurch_Local.db3"));
+                connection = new SQLiteConnection(System.IO.Path.Combine(AppAndroidChurch.Utils.General.directoryDB, AppAndroidChurch.Utils.General.dataBase));
                 connection.CreateTable<User>();
             }
             catch (System.Exception ex)
