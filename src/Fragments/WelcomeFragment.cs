@@ -140,7 +140,7 @@ namespace AppAndroidChurch.Fragments
 			try
 			{
 				// check the SDK version
-				if ((int)Build.VERSION.SdkInt > 22)
+				if (Build.VERSION.SdkInt > BuildVersionCodes.LollipopMr1)
 				{
 					// set the data source
 					welcomeFragment.mediaPlayer.SetDataSource(welcomeFragment.Context, Android.Net.Uri.Parse(Mp3));

@@ -14,6 +14,7 @@ namespace Android.OS
 
     public enum BuildVersionCodes
     {
+        LollipopMr1 = 22,
         Q = 29
     }
 
