@@ -75,7 +75,7 @@ namespace AppAndroidChurch.Models
             if (ex.Data != null)
             {
                 objectReturn = ex.Data;
-            };
+            }
         }
 
         private void setMethodName(string nName)
