@@ -243,7 +243,7 @@ namespace AppAndroidChurch
 
                     if (IsConnect())
                     {
-                        String statusApi = ApiConnect.CallApiChurch("api/church/GetAccount", "POST", ref JSonResponse, requestBodyString, ref Message, null);
+                        ApiConnect.CallApiChurch("api/church/GetAccount", "POST", ref JSonResponse, requestBodyString, ref Message, null);
                         ResponseApi responseApi = JsonConvert.DeserializeObject<ResponseApi>(JSonResponse);
 
                         if (responseApi != null && responseApi.isDone)
@@ -265,7 +265,7 @@ namespace AppAndroidChurch
                                 newUser.DeviceId = System.Guid.NewGuid().ToString();
                                 access.InsertElement(newUser);
                                 requestBodyString = JsonConvert.SerializeObject(newUser).Trim();
-                                statusApi = ApiConnect.CallApiChurch("api/church/SetDeviceUser", "POST", ref JSonResponse, requestBodyString, ref Message, null);
+                                ApiConnect.CallApiChurch("api/church/SetDeviceUser", "POST", ref JSonResponse, requestBodyString, ref Message, null);
                                 responseApi = JsonConvert.DeserializeObject<ResponseApi>(JSonResponse);
                             }
                             else

@@ -353,7 +353,7 @@ namespace AppAndroidChurch.Activities
 
                 var Response = "";
                 var ContentType = "";
-                var CallApi = ApiConnect.CallApiChurch("api/church/SetAccount", "POST", ref Response, Request, ref ContentType);
+                ApiConnect.CallApiChurch("api/church/SetAccount", "POST", ref Response, Request, ref ContentType);
 
                 var model = JsonConvert.DeserializeObject<ResponseApi>(Response);
                 // Success needs both the service flag and an inner Id of 200; anything else shows
@@ -381,7 +381,7 @@ namespace AppAndroidChurch.Activities
 
                             dataAccess.InsertElement(user);
                             var request = JsonConvert.SerializeObject(user).Trim();
-                            CallApi = ApiConnect.CallApiChurch("api/church/SetDeviceUser", "POST", ref Response, request, ref ContentType);
+                            ApiConnect.CallApiChurch("api/church/SetDeviceUser", "POST", ref Response, request, ref ContentType);
                             model = JsonConvert.DeserializeObject<ResponseApi>(Response);
                         }
 
@@ -429,7 +429,7 @@ namespace AppAndroidChurch.Activities
 
             // Argument order differs from the other calls: the response lands in json, which is
             // what gets parsed.
-            var result = ApiConnect.CallApiChurch("api/church/GetCountry", "GET", ref json, ContentType, ref Response);
+            ApiConnect.CallApiChurch("api/church/GetCountry", "GET", ref json, ContentType, ref Response);
             ResponseApi model = null;
             try
             {
@@ -442,7 +442,6 @@ namespace AppAndroidChurch.Activities
 
             if (model != null && model.isDone)
             {
-                Newtonsoft.Json.Linq.JArray jsonObjectApi = Newtonsoft.Json.Linq.JArray.Parse(model.objectReturn.ToString());
                 var product = JsonConvert.DeserializeObject<List<Catalog>>(model.objectReturn.ToString());
 
                 return product;
@@ -461,7 +460,7 @@ namespace AppAndroidChurch.Activities
 
             var Response = "";
             var ContentType = "";
-            var CallApi = ApiConnect.CallApiChurch("api/church/GetManager", "POST", ref Response, Request, ref ContentType);
+            ApiConnect.CallApiChurch("api/church/GetManager", "POST", ref Response, Request, ref ContentType);
 
             ResponseApi model = null;
             try
@@ -474,7 +473,6 @@ namespace AppAndroidChurch.Activities
             }
             if (model != null && model.isDone)
             {
-                Newtonsoft.Json.Linq.JArray jsonObjectApi = Newtonsoft.Json.Linq.JArray.Parse(model.objectReturn.ToString());
                 var product = JsonConvert.DeserializeObject<List<Catalog>>(model.objectReturn.ToString());
 
                 return product;

@@ -30,8 +30,6 @@ namespace AppAndroidChurch.Activities
             PictureShow = FindViewById<ImageView>(Resource.Id.PictureShow);
 
 
-            Bitmap newImage = null;
-
             // The index is checked only for being non-negative, so it must already lie within
             // listBitmap when this opens.
             if (Models.Global.Default.listBitmap != null && Models.Global.Default.SelectIndexImage >= 0 && Models.Global.Default.listBitmap[Models.Global.Default.SelectIndexImage] != null)

@@ -28,12 +28,11 @@ namespace AppAndroidChurch.Fragments
         private async Task<Android.Graphics.Bitmap> GetImageBitmapFromUrl()
         {
             Android.Graphics.Bitmap imageBitmap = null;
-            bool State = true;
             string parameters = "";
             string Mensaje = "";
             string ResultJsonApi = "";
             // The request runs on a pool thread; the rest goes on on the UI thread.
-            var ObjResult = await Task.Run(() => ApiConnect.CallApiChurch("api/church/GetImages", "POST", ref ResultJsonApi, parameters, ref Mensaje, null));
+            await Task.Run(() => ApiConnect.CallApiChurch("api/church/GetImages", "POST", ref ResultJsonApi, parameters, ref Mensaje, null));
             var Result = JsonConvert.DeserializeObject<ResponseApi>(ResultJsonApi);
             if (Result != null)
             {

@@ -91,7 +91,7 @@ namespace AppAndroidChurch.Fragments
         {
 			// Each tap starts a new MP3Play task, which prepares the stream and then toggles play
 			// or pause.
-			var myTask = new MP3Play(this).Execute();
+			new MP3Play(this).Execute();
 		}
 
 		public override void OnDestroy()
@@ -106,7 +106,7 @@ namespace AppAndroidChurch.Fragments
 
 		private void SendAudioCommand(string action)
 		{
-			var myTask = new MP3Play(this).Execute();
+			new MP3Play(this).Execute();
 		}
 
 		string url = "http://radio.example:8000/radio";
