@@ -38,8 +38,7 @@ namespace AppAndroidChurch.Fragments
             {
                 if (Result.isDone == true)
                 {
-                    var objReturn = JArray.Parse(Result.objectReturn.ToString());
-                    List<Image> imageList = JsonConvert.DeserializeObject<List<Image>>(objReturn.ToString());
+                    List<Image> imageList = JsonConvert.DeserializeObject<List<Image>>(Result.objectReturn.ToString());
                     // Only images whose group type is exactly "Gallery" are kept. The comparison
                     // is case-sensitive.
                     imageList = imageList.Where(x => x.Img_GroupType == "Gallery").ToList();
