@@ -11,7 +11,6 @@ using Android.Views;
 using Android.Widget;
 using AppAndroidChurch.Models;
 using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 
 namespace AppAndroidChurch.Fragments
 {
